@@ -15,6 +15,7 @@ public static class PlayTimeLogger
     static PlayTimeLogger()
     {
         _intLogger = new ManualLogSource("InMissionTime");
+        BepInEx.Logging.Logger.Sources.Add(_intLogger);
         try
         {
             // Reading ExternalLogger.Current may throw when no external console is available; the
@@ -29,10 +30,12 @@ public static class PlayTimeLogger
     }
 
     /// <summary>
-    /// Body is empty, so debug messages are discarded.
+    /// Writes the message to the external console, else to the BepInEx log.
     /// </summary>
     public static void Debug(string msg)
     {
+        if (!ExternalLoggerSucceed(msg, Color.gray))
+            _intLogger.LogDebug(msg);
     }
 
     /// <summary>

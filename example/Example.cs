@@ -1,0 +1,4 @@
+#:project ../src/PlaytimeTimer.csproj
+using PlaytimeTimer.Log;
+
+PlayTimeLogger.Debug("Mission timer started");

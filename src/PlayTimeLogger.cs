@@ -4,8 +4,6 @@ using RedirectDebugOutput;
 
 using UnityEngine;
 
-using System.Runtime.CompilerServices;
-
 namespace PlaytimeTimer.Log;
 
 public static class PlayTimeLogger
